@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System;
 using System.Xml.Serialization;
+using BackTest_DATA;
+using PFDCalculationMaster;
 
 
 /// <remarks/>

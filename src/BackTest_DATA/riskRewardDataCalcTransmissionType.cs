@@ -1,5 +1,6 @@
 namespace BackTest_DATA {
     using System.Xml.Serialization;
+    using PFDCalculationMaster;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]

@@ -5,6 +5,7 @@ namespace PFDCalculationMaster {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using BackTest_DATA;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -648,4 +649,19 @@ namespace PFDCalculationMaster {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void whatsMyNumberCompletedEventHandler(object sender, whatsMyNumberCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void analyzePriceRangeForCodeCompletedEventHandler(object sender, analyzePriceRangeForCodeCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void getRRVectorForCodePeriodCompletedEventHandler(object sender, getRRVectorForCodePeriodCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void loadRRMapForDayCompletedEventHandler(object sender, loadRRMapForDayCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void prepareAnalyticalFilesCompletedEventHandler(object sender, prepareAnalyticalFilesCompletedEventArgs e);
 }

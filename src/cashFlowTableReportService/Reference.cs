@@ -118,4 +118,8 @@ namespace cashFlowTableReportService {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void recoverCashFlowTableReportCompletedEventHandler(object sender, recoverCashFlowTableReportCompletedEventArgs e);
 }

@@ -8,8 +8,8 @@ using System.Threading;
 using System.Runtime.CompilerServices;
 
 public class dividendFileConsistencyTransmissionTypeData {
-    public dividendService.dividendDataTransmissionType priorRecord;
-    public dividendService.dividendDataTransmissionType errorRecord;
+    public dividendFileConsistency.dividendDataTransmissionTypeDCon priorRecord;
+    public dividendFileConsistency.dividendDataTransmissionTypeDCon errorRecord;
     public int reason;
     public string securityCode;
     public int dividendField;
@@ -215,4 +215,6 @@ namespace dividendFileConsistency {
             }
         }
     }
+    [System.CodeDom.Compiler.GeneratedCode( "wsdl", "4.8.3928.0")]
+    public delegate void checkDividendFilesCompletedEventHandler( System.Object sender, checkDividendFilesCompletedEventArgs e);
 }

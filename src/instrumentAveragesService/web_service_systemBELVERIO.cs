@@ -538,4 +538,24 @@ namespace instrumentAveragesService
 			}
 		}
 	}
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+	public delegate void loadInstrumentAveragesDataVectorCompletedEventHandler(object sender, loadInstrumentAveragesDataVectorCompletedEventArgs e);
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+	public delegate void deleteMultipleDatabaseRecordsCompletedEventHandler(object sender, deleteMultipleDatabaseRecordsCompletedEventArgs e);
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+	public delegate void loadCodeAveragesPeriodVectorCompletedEventHandler(object sender, loadCodeAveragesPeriodVectorCompletedEventArgs e);
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+	public delegate void recordExistsInDatabaseCompletedEventHandler(object sender, recordExistsInDatabaseCompletedEventArgs e);
+	
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+	public delegate void updateInstrumentAveragesMapCompletedEventHandler(object sender, updateInstrumentAveragesMapCompletedEventArgs e);
 } // of namespace

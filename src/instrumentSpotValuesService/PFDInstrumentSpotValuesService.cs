@@ -884,6 +884,18 @@ namespace instrumentSpotValuesService {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void loadInstrumentSpotValuesDataVectorCompletedEventHandler(object sender, loadInstrumentSpotValuesDataVectorCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void deleteMultipleDatabaseRecordsCompletedEventHandler(object sender, deleteMultipleDatabaseRecordsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void updateInstrumentSpotValuesDataCompletedEventHandler(object sender, updateInstrumentSpotValuesDataCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void loadCodeInstrumentSpotValuesDataVectorCompletedEventHandler(object sender, loadCodeInstrumentSpotValuesDataVectorCompletedEventArgs e);
 }
 
 #pragma warning restore 1591

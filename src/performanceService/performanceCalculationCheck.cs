@@ -501,4 +501,6 @@ namespace performanceService {
             }
         }
     }
+    [System.CodeDom.Compiler.GeneratedCode( "wsdl", "4.8.3928.0")]
+    public delegate void calculatePerformanceCompletedEventHandler( System.Object sender, calculatePerformanceCompletedEventArgs e);
 }

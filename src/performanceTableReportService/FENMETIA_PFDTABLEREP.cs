@@ -742,4 +742,10 @@ namespace performanceTableReportService {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void recoverHeaderCompletedEventHandler(object sender, recoverHeaderCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void recoverAccountPerformanceCompletedEventHandler(object sender, recoverAccountPerformanceCompletedEventArgs e);
 }

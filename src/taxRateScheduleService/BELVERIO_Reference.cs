@@ -28,6 +28,10 @@ namespace taxRateScheduleService {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void loadTaxRateScheduleDataVectorCompletedEventHandler(object sender, loadTaxRateScheduleDataVectorCompletedEventArgs e);
 }
 namespace universeAveragesService {
     using System.Diagnostics;

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
+using talrivan_com_BELVERIO;
 
 [System.SerializableAttribute()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -1031,4 +1032,7 @@ namespace tradeOptimizationRecoveryService {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void recoverTradingMapSellTransmissionTypeCompletedEventHandler(object sender, recoverTradingMapSellTransmissionTypeCompletedEventArgs e);
 }

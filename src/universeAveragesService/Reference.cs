@@ -1,3 +1,5 @@
+using talrivan_com_BELVERIO;
+
 namespace universeAveragesService {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -86,6 +88,22 @@ namespace universeAveragesService {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void loadUniverseAveragesDataVectorCompletedEventHandler(object sender, loadUniverseAveragesDataVectorCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void deleteMultipleDatabaseRecordsCompletedEventHandler(object sender, deleteMultipleDatabaseRecordsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void recordExistsInDatabaseCompletedEventHandler(object sender, recordExistsInDatabaseCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void writeUniverseAveragesDataTransmissionVectorCompletedEventHandler(object sender, writeUniverseAveragesDataTransmissionVectorCompletedEventArgs e);
 }
 
 public class portfolioDataTransmissionTypeData
@@ -1400,3 +1418,7 @@ public class PFDTradingMaster : System.Web.Services.Protocols.SoapHttpClientProt
         base.CancelAsync(userState);
     }
 }
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+public delegate void analyzePotentialTradesCompletedEventHandler(object sender, analyzePotentialTradesCompletedEventArgs e);
