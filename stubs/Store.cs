@@ -43,5 +43,11 @@ namespace Stubs {
         public int Remove(Func<T, bool> match) {
             lock (records) return records.RemoveAll(r => match(r));
         }
+
+        // Removes the record held under like's key.
+        public int Remove(T like) {
+            object k = key(like);
+            return Remove(r => Equals(key(r), k));
+        }
     }
 }

@@ -31,7 +31,7 @@ namespace Stubs {
         [WebMethod]
         public void deleteSingleRecord(indexCompositionTransmissionType dsRecord, string dsSessionID) {
             if (dsRecord == null) throw new ArgumentException("deleteSingleRecord: no record given");
-            Records.Remove(r => r.indexID == dsRecord.indexID && r.date == dsRecord.date && r.securityCode == dsRecord.securityCode);
+            Records.Remove(dsRecord);
         }
 
         [WebMethod]

@@ -41,7 +41,7 @@ namespace Stubs {
         [WebMethod]
         public void deleteMatchingRecords(priceDataTransmissionType dmRecord, string dmSessionID) {
             if (dmRecord == null) throw new ArgumentException("deleteMatchingRecords: no record given");
-            Prices.Remove(p => p.securityCode == dmRecord.securityCode && p.date == dmRecord.date);
+            Prices.Remove(dmRecord);
         }
 
         [WebMethod]
