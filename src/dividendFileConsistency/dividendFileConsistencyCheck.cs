@@ -35,38 +35,36 @@ namespace dividendFileConsistency {
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_checkDividendFilesCompleted( System.Object value0, checkDividendFilesCompletedEventArgs value1) {
-            checkDividendFilesCompletedEventHandler v = this.checkDividendFilesCompletedHandler;
-            if (!( System.Object.ReferenceEquals( v, null))) {
-                v(value0, value1);
+        protected void raise_checkDividendFilesCompleted( System.Object sender, checkDividendFilesCompletedEventArgs e) {
+            checkDividendFilesCompletedEventHandler handler = this.checkDividendFilesCompletedHandler;
+            if (!( System.Object.ReferenceEquals( handler, null))) {
+                handler(sender, e);
             }
         }
         public dividendFileConsistencyCheck() {
-            System.Boolean v = false;
+            System.Boolean urlAssigned = false;
             try {
                 this.Url = System.String.Concat( "http://webhost.example/", "dividendFileConsistencyService/dividendFileConsistencyService.asmx");
-                v = true;
+                urlAssigned = true;
             }
             finally {
-                if (!( v)) {
+                if (!( urlAssigned)) {
                     this.Dispose( true);
                 }
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute( "http://www.dataschema.example/checkDividendFiles", RequestNamespace="http://www.dataschema.example/", ResponseNamespace="http://www.dataschema.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public dividendFileConsistencyTransmissionType[] checkDividendFiles( System.Int32 cpStart, System.Int32 cpEnd, System.String cpSessionID) {
-            System.Object[] v = new System.Object[] {
-                    ((System.Object)( cpStart)),
-                    ((System.Object)( cpEnd)),
-                    ((System.Object)( cpSessionID))};
-            return ( (dividendFileConsistencyTransmissionType[])( this.Invoke( "checkDividendFiles", v)[0]));
+            return ( (dividendFileConsistencyTransmissionType[])( this.Invoke( "checkDividendFiles", new System.Object[] {
+                    cpStart,
+                    cpEnd,
+                    cpSessionID})[0]));
         }
         public System.IAsyncResult BegincheckDividendFiles( System.Int32 cpStart, System.Int32 cpEnd, System.String cpSessionID, System.AsyncCallback callback, System.Object asyncState) {
-            System.Object[] v = new System.Object[] {
-                    ((System.Object)( cpStart)),
-                    ((System.Object)( cpEnd)),
-                    ((System.Object)( cpSessionID))};
-            return this.BeginInvoke( "checkDividendFiles", v, callback, asyncState);
+            return this.BeginInvoke( "checkDividendFiles", new System.Object[] {
+                    cpStart,
+                    cpEnd,
+                    cpSessionID}, callback, asyncState);
         }
         public dividendFileConsistencyTransmissionType[] EndcheckDividendFiles( System.IAsyncResult asyncResult) {
             return ( (dividendFileConsistencyTransmissionType[])( this.EndInvoke( asyncResult)[0]));
@@ -75,18 +73,17 @@ namespace dividendFileConsistency {
             if (System.Object.ReferenceEquals( this.checkDividendFilesOperationCompleted, null)) {
                 this.checkDividendFilesOperationCompleted = new System.Threading.SendOrPostCallback( this.OncheckDividendFilesOperationCompleted);
             }
-            System.Object[] v = new System.Object[] {
-                    ((System.Object)( cpStart)),
-                    ((System.Object)( cpEnd)),
-                    ((System.Object)( cpSessionID))};
-            this.InvokeAsync( "checkDividendFiles", v, this.checkDividendFilesOperationCompleted, userState);
+            this.InvokeAsync( "checkDividendFiles", new System.Object[] {
+                    cpStart,
+                    cpEnd,
+                    cpSessionID}, this.checkDividendFilesOperationCompleted, userState);
         }
         public void checkDividendFilesAsync( System.Int32 cpStart, System.Int32 cpEnd, System.String cpSessionID) {
             this.checkDividendFilesAsync( cpStart, cpEnd, cpSessionID, null);
         }
         private void OncheckDividendFilesOperationCompleted( System.Object arg) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs v = ( (System.Web.Services.Protocols.InvokeCompletedEventArgs)( arg));
-            this.raise_checkDividendFilesCompleted( this, new checkDividendFilesCompletedEventArgs( v.Results, v.Error, v.Cancelled, v.UserState));
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ( (System.Web.Services.Protocols.InvokeCompletedEventArgs)( arg));
+            this.raise_checkDividendFilesCompleted( this, new checkDividendFilesCompletedEventArgs( invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
         public new void CancelAsync( System.Object userState) {
             base.CancelAsync( userState);

@@ -45,36 +45,34 @@ namespace performanceService {
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_calculatePerformanceCompleted( System.Object value0, calculatePerformanceCompletedEventArgs value1) {
-            calculatePerformanceCompletedEventHandler v = this.calculatePerformanceCompletedHandler;
-            if (!( System.Object.ReferenceEquals( v, null))) {
-                v(value0, value1);
+        protected void raise_calculatePerformanceCompleted( System.Object sender, calculatePerformanceCompletedEventArgs e) {
+            calculatePerformanceCompletedEventHandler handler = this.calculatePerformanceCompletedHandler;
+            if (!( System.Object.ReferenceEquals( handler, null))) {
+                handler(sender, e);
             }
         }
         public performanceCalculationMaster() {
-            System.Boolean v = false;
+            System.Boolean urlAssigned = false;
             try {
                 this.Url = System.String.Concat( "http://webhost.example/", "performanceService/performanceService.asmx");
-                v = true;
+                urlAssigned = true;
             }
             finally {
-                if (!( v)) {
+                if (!( urlAssigned)) {
                     this.Dispose( true);
                 }
             }
         }
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute( "http://www.dataschema.example/calculatePerformance", RequestNamespace="http://www.dataschema.example/", ResponseNamespace="http://www.dataschema.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 calculatePerformance( performancePresetInfoPerfTransmissionType cpPreset, System.String cpSessionID) {
-            System.Object[] v = new System.Object[] {
-                    ((System.Object)( cpPreset)),
-                    ((System.Object)( cpSessionID))};
-            return ( (System.Int32)( this.Invoke( "calculatePerformance", v)[0]));
+            return ( (System.Int32)( this.Invoke( "calculatePerformance", new System.Object[] {
+                    cpPreset,
+                    cpSessionID})[0]));
         }
         public System.IAsyncResult BegincalculatePerformance( performancePresetInfoPerfTransmissionType cpPreset, System.String cpSessionID, System.AsyncCallback callback, System.Object asyncState) {
-            System.Object[] v = new System.Object[] {
-                    ((System.Object)( cpPreset)),
-                    ((System.Object)( cpSessionID))};
-            return this.BeginInvoke( "calculatePerformance", v, callback, asyncState);
+            return this.BeginInvoke( "calculatePerformance", new System.Object[] {
+                    cpPreset,
+                    cpSessionID}, callback, asyncState);
         }
         public System.Int32 EndcalculatePerformance( System.IAsyncResult asyncResult) {
             return ( (System.Int32)( this.EndInvoke( asyncResult)[0]));
@@ -83,17 +81,16 @@ namespace performanceService {
             if (System.Object.ReferenceEquals( this.calculatePerformanceOperationCompleted, null)) {
                 this.calculatePerformanceOperationCompleted = new System.Threading.SendOrPostCallback( this.OncalculatePerformanceOperationCompleted);
             }
-            System.Object[] v = new System.Object[] {
-                    ((System.Object)( cpPreset)),
-                    ((System.Object)( cpSessionID))};
-            this.InvokeAsync( "calculatePerformance", v, this.calculatePerformanceOperationCompleted, userState);
+            this.InvokeAsync( "calculatePerformance", new System.Object[] {
+                    cpPreset,
+                    cpSessionID}, this.calculatePerformanceOperationCompleted, userState);
         }
         public void calculatePerformanceAsync( performancePresetInfoPerfTransmissionType cpPreset, System.String cpSessionID) {
             this.calculatePerformanceAsync( cpPreset, cpSessionID, null);
         }
         private void OncalculatePerformanceOperationCompleted( System.Object arg) {
-            System.Web.Services.Protocols.InvokeCompletedEventArgs v = ( (System.Web.Services.Protocols.InvokeCompletedEventArgs)( arg));
-            this.raise_calculatePerformanceCompleted( this, new calculatePerformanceCompletedEventArgs( v.Results, v.Error, v.Cancelled, v.UserState));
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ( (System.Web.Services.Protocols.InvokeCompletedEventArgs)( arg));
+            this.raise_calculatePerformanceCompleted( this, new calculatePerformanceCompletedEventArgs( invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
         public new void CancelAsync( System.Object userState) {
             base.CancelAsync( userState);
