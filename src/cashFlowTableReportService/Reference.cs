@@ -21,13 +21,13 @@ namespace cashFlowTableReportService {
         
         /// <remarks/>
         public PFDCashFlowTableReportRecovery() {
-            bool constructed = false;
+            bool urlAssigned = false;
             try {
                 this.Url = "http://reports.example/PFDCashFlowTableReportService/PFDCashFlowTableReportService.asmx";
-                constructed = true;
+                urlAssigned = true;
             }
             finally {
-                if (!constructed) {
+                if (!urlAssigned) {
                     this.Dispose(true);
                 }
             }

@@ -51,10 +51,10 @@ namespace indexCompositionService {
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_loadIndexCompositionVectorCompleted(System.Object value0, loadIndexCompositionVectorCompletedEventArgs value1) {
-            loadIndexCompositionVectorCompletedEventHandler action = this.loadIndexCompositionVectorCompletedHandler;
-    if ((action != null)) {
-        action(value0, value1);
+        protected void raise_loadIndexCompositionVectorCompleted(System.Object sender, loadIndexCompositionVectorCompletedEventArgs e) {
+            loadIndexCompositionVectorCompletedEventHandler handler = this.loadIndexCompositionVectorCompletedHandler;
+    if ((handler != null)) {
+        handler(sender, e);
             }
         }
 
@@ -71,10 +71,10 @@ namespace indexCompositionService {
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_deleteFromFilesCompleted(System.Object value0, System.ComponentModel.AsyncCompletedEventArgs value1) {
-            deleteFromFilesCompletedEventHandler action = this.deleteFromFilesCompletedHandler;
-    if ((action != null)) {
-        action(value0, value1);
+        protected void raise_deleteFromFilesCompleted(System.Object sender, System.ComponentModel.AsyncCompletedEventArgs e) {
+            deleteFromFilesCompletedEventHandler handler = this.deleteFromFilesCompletedHandler;
+    if ((handler != null)) {
+        handler(sender, e);
             }
         }
 
@@ -91,10 +91,10 @@ namespace indexCompositionService {
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_deleteSingleRecordCompleted(System.Object value0, System.ComponentModel.AsyncCompletedEventArgs value1) {
-            deleteSingleRecordCompletedEventHandler action = this.deleteSingleRecordCompletedHandler;
-    if ((action != null)) {
-        action(value0, value1);
+        protected void raise_deleteSingleRecordCompleted(System.Object sender, System.ComponentModel.AsyncCompletedEventArgs e) {
+            deleteSingleRecordCompletedEventHandler handler = this.deleteSingleRecordCompletedHandler;
+    if ((handler != null)) {
+        handler(sender, e);
             }
         }
 
@@ -111,10 +111,10 @@ namespace indexCompositionService {
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_getBoundaryDateVectorCompleted(System.Object value0, getBoundaryDateVectorCompletedEventArgs value1) {
-            getBoundaryDateVectorCompletedEventHandler action = this.getBoundaryDateVectorCompletedHandler;
-    if ((action != null)) {
-        action(value0, value1);
+        protected void raise_getBoundaryDateVectorCompleted(System.Object sender, getBoundaryDateVectorCompletedEventArgs e) {
+            getBoundaryDateVectorCompletedEventHandler handler = this.getBoundaryDateVectorCompletedHandler;
+    if ((handler != null)) {
+        handler(sender, e);
             }
         }
 
@@ -131,10 +131,10 @@ namespace indexCompositionService {
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_listDefinedIndicesCompleted(System.Object value0, listDefinedIndicesCompletedEventArgs value1) {
-            listDefinedIndicesCompletedEventHandler action = this.listDefinedIndicesCompletedHandler;
-    if ((action != null)) {
-        action(value0, value1);
+        protected void raise_listDefinedIndicesCompleted(System.Object sender, listDefinedIndicesCompletedEventArgs e) {
+            listDefinedIndicesCompletedEventHandler handler = this.listDefinedIndicesCompletedHandler;
+    if ((handler != null)) {
+        handler(sender, e);
             }
         }
 
@@ -151,22 +151,22 @@ namespace indexCompositionService {
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_writeSingleRecordCompleted(System.Object value0, System.ComponentModel.AsyncCompletedEventArgs value1) {
-            writeSingleRecordCompletedEventHandler action = this.writeSingleRecordCompletedHandler;
-    if ((action != null)) {
-        action(value0, value1);
+        protected void raise_writeSingleRecordCompleted(System.Object sender, System.ComponentModel.AsyncCompletedEventArgs e) {
+            writeSingleRecordCompletedEventHandler handler = this.writeSingleRecordCompletedHandler;
+    if ((handler != null)) {
+        handler(sender, e);
             }
         }
         
         /// <remarks/>
         public PFDIndexCompositionRecovery() {
-            bool resourceCreated = false;
+            bool urlAssigned = false;
             try {
                 this.Url = "http://services.example/" + "PFDIndexCompositionService/PFDIndexCompositionService.asmx";
-                resourceCreated = true;
+                urlAssigned = true;
             }
             finally {
-                if ((resourceCreated == false)) {
+                if ((urlAssigned == false)) {
                     this.Dispose(true);
                 }
             }

@@ -24,15 +24,13 @@ namespace instrumentSpotValuesService {
         private System.Threading.SendOrPostCallback loadCodeInstrumentSpotValuesDataVectorOperationCompleted;
         
         public PFDInstrumentSpotValuesRecovery() {
-            bool useDefaultCredentialsSetExplicitly = false;
+            bool urlAssigned = false;
             try {
                 this.Url = string.Concat("http://services.example/", "PFDInstrumentSpotValuesService/PFDInstrumentSpotValuesService.asmx");
-                useDefaultCredentialsSetExplicitly = true;
+                urlAssigned = true;
             }
             finally {
-                if (useDefaultCredentialsSetExplicitly) {
-                }
-                else {
+                if (!urlAssigned) {
                     this.Dispose(true);
                 }
             }

@@ -31,22 +31,22 @@ namespace taxRateScheduleService {
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        protected void raise_loadTaxRateScheduleDataVectorCompleted(System.Object value0, loadTaxRateScheduleDataVectorCompletedEventArgs value1) {
-            loadTaxRateScheduleDataVectorCompletedEventHandler action = this.loadTaxRateScheduleDataVectorCompletedHandler;
-    if ((action != null)) {
-        action(value0, value1);
+        protected void raise_loadTaxRateScheduleDataVectorCompleted(System.Object sender, loadTaxRateScheduleDataVectorCompletedEventArgs e) {
+            loadTaxRateScheduleDataVectorCompletedEventHandler handler = this.loadTaxRateScheduleDataVectorCompletedHandler;
+    if ((handler != null)) {
+        handler(sender, e);
             }
         }
         
         /// <remarks/>
         public PFDTaxRateScheduleRecovery() {
-            bool resourceCreated = false;
+            bool urlAssigned = false;
             try {
                 this.Url = "http://services.example/" + "PFDTaxRateScheduleService/PFDTaxRateScheduleService.asmx";
-                resourceCreated = true;
+                urlAssigned = true;
             }
             finally {
-                if ((resourceCreated == false)) {
+                if ((urlAssigned == false)) {
                     this.Dispose(true);
                 }
             }
