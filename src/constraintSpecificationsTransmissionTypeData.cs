@@ -34,7 +34,7 @@ public class constraintSpecificationsTransmissionTypeData: System.IDisposable {
     /// <summary>
     /// Dispose() passes true, so releaseResources runs; a call with false skips it.
     /// </summary>
-    protected virtual void Dispose( [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean disposing) {
+    protected virtual void Dispose( System.Boolean disposing) {
         if (disposing) {
             this.releaseResources();
         }

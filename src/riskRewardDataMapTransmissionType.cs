@@ -40,7 +40,7 @@ public class transactionDataTransmissionTypeData: System.IDisposable {
     }
     private void releaseResources() {
     }
-    protected virtual void Dispose( [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean disposing) {
+    protected virtual void Dispose( System.Boolean disposing) {
         if (disposing) {
             this.releaseResources();
         }

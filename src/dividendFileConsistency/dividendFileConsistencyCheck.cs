@@ -202,7 +202,7 @@ namespace dividendFileConsistency {
     [System.Diagnostics.DebuggerStepThrough]
     public class checkDividendFilesCompletedEventArgs: System.ComponentModel.AsyncCompletedEventArgs {
         private System.Object[] results;
-        internal checkDividendFilesCompletedEventArgs( System.Object[] results, System.Exception exception, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean cancelled, System.Object userState) : base( exception, cancelled, userState) {
+        internal checkDividendFilesCompletedEventArgs( System.Object[] results, System.Exception exception, System.Boolean cancelled, System.Object userState) : base( exception, cancelled, userState) {
             this.results = results;
         }
         public dividendFileConsistencyTransmissionType[] Result {

@@ -488,7 +488,7 @@ namespace performanceService {
     [System.CodeDom.Compiler.GeneratedCode( "wsdl", "4.8.3928.0")]
     public class calculatePerformanceCompletedEventArgs: System.ComponentModel.AsyncCompletedEventArgs {
         private System.Object[] results;
-        internal calculatePerformanceCompletedEventArgs( System.Object[] results, System.Exception exception, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] System.Boolean cancelled, System.Object userState) : base( exception, cancelled, userState) {
+        internal calculatePerformanceCompletedEventArgs( System.Object[] results, System.Exception exception, System.Boolean cancelled, System.Object userState) : base( exception, cancelled, userState) {
             this.results = results;
         }
         public System.Int32 Result {
